@@ -60,7 +60,7 @@ namespace MellaTec.Swagger.Api
         /// <exception cref="MellaTec.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="orderHeaderClass">Warehouse Transfer Object</param>
         /// <returns>CreateResult</returns>
-        CreateResult WarehousePostWarehouseTransfer(WarehouseTransfer orderHeaderClass);
+        CreateResult WarehousePostWarehouseTransfer(WarehouseTransferHeading orderHeaderClass);
 
         /// <summary>
         /// Warehouse Transfer Order
@@ -68,7 +68,7 @@ namespace MellaTec.Swagger.Api
         /// <exception cref="MellaTec.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="orderHeaderClass">Warehouse Transfer Object</param>
         /// <returns>ApiResponse of CreateResult</returns>
-        ApiResponse<CreateResult> WarehousePostWarehouseTransferWithHttpInfo(WarehouseTransfer orderHeaderClass);
+        ApiResponse<CreateResult> WarehousePostWarehouseTransferWithHttpInfo(WarehouseTransferHeading orderHeaderClass);
         #endregion Synchronous Operations
         #region Asynchronous Operations
         /// <summary>
@@ -119,7 +119,7 @@ namespace MellaTec.Swagger.Api
         /// <exception cref="MellaTec.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="orderHeaderClass">Warehouse Transfer Object</param>
         /// <returns>Task of CreateResult</returns>
-        System.Threading.Tasks.Task<CreateResult> WarehousePostWarehouseTransferAsync(WarehouseTransfer orderHeaderClass);
+        System.Threading.Tasks.Task<CreateResult> WarehousePostWarehouseTransferAsync(WarehouseTransferHeading orderHeaderClass);
 
         /// <summary>
         /// Warehouse Transfer Order
@@ -127,7 +127,7 @@ namespace MellaTec.Swagger.Api
         /// <exception cref="MellaTec.Swagger.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="orderHeaderClass">Warehouse Transfer Object</param>
         /// <returns>Task of ApiResponse (CreateResult)</returns>
-        System.Threading.Tasks.Task<ApiResponse<CreateResult>> WarehousePostWarehouseTransferAsyncWithHttpInfo(WarehouseTransfer orderHeaderClass);
+        System.Threading.Tasks.Task<ApiResponse<CreateResult>> WarehousePostWarehouseTransferAsyncWithHttpInfo(WarehouseTransferHeading orderHeaderClass);
         #endregion Asynchronous Operations
     }
 

@@ -96,6 +96,7 @@ namespace MellaTec.Swagger.Model
                 (
                     this.Line == input.Line ||
                     this.Line != null &&
+                    input.Line != null &&
                     this.Line.SequenceEqual(input.Line)
                 );
         }

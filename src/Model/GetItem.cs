@@ -509,26 +509,31 @@ namespace MellaTec.Swagger.Model {
                 (
                     this.ItemTitlesLanguage == input.ItemTitlesLanguage ||
                     this.ItemTitlesLanguage != null &&
+                    input.ItemTitlesLanguage != null &&
                     this.ItemTitlesLanguage.SequenceEqual(input.ItemTitlesLanguage)
                 ) && 
                 (
                     this.ItemBookmarks == input.ItemBookmarks ||
                     this.ItemBookmarks != null &&
+                    input.ItemBookmarks != null &&
                     this.ItemBookmarks.SequenceEqual(input.ItemBookmarks)
                 ) && 
                 (
                     this.AdvancedProperties == input.AdvancedProperties ||
                     this.AdvancedProperties != null &&
+                    input.AdvancedProperties != null &&
                     this.AdvancedProperties.SequenceEqual(input.AdvancedProperties)
                 ) && 
                 (
                     this.ItemComponents == input.ItemComponents ||
                     this.ItemComponents != null &&
+                    input.ItemComponents != null &&
                     this.ItemComponents.SequenceEqual(input.ItemComponents)
                 ) && 
                 (
                     this.ItemDescriptions == input.ItemDescriptions ||
                     this.ItemDescriptions != null &&
+                    input.ItemDescriptions != null &&
                     this.ItemDescriptions.SequenceEqual(input.ItemDescriptions)
                 ) && 
                 (
@@ -539,6 +544,7 @@ namespace MellaTec.Swagger.Model {
                 (
                     this.ItemConvertCodes == input.ItemConvertCodes ||
                     this.ItemConvertCodes != null &&
+                    input.ItemConvertCodes != null &&
                     this.ItemConvertCodes.SequenceEqual(input.ItemConvertCodes)
                 ) && 
                 (

@@ -24,7 +24,7 @@ namespace MellaTec.Swagger.Model {
         /// <param name="creditAmount">credit amount.</param>
         /// <param name="journalEntryLineDescription">description in journal entry line.</param>
         /// <param name="vAT">VAT.</param>
-        public IncomingInvoiceJournalEntryLine(int? journalLineID = default(int?), string accountID = default(string), string supplierID = default(string), Analytics analytics = default(Analytics), double? debitAmount = default(double?), double? creditAmount = default(double?), string journalEntryLineDescription = default(string), IncomingInvoiceJournalEntryLineVAT vAT = default(IncomingInvoiceJournalEntryLineVAT))
+        public IncomingInvoiceJournalEntryLine(int? journalLineID = default(int?), string accountID = default(string), string supplierID = default(string), JournalAnalytic analytics = default(JournalAnalytic), double? debitAmount = default(double?), double? creditAmount = default(double?), string journalEntryLineDescription = default(string), IncomingInvoiceJournalEntryLineVAT vAT = default(IncomingInvoiceJournalEntryLineVAT))
         {
             // Nothing here requires exactly one of DebitAmount or CreditAmount. Both can be set,
             // or neither, and are sent as given.
@@ -66,7 +66,7 @@ namespace MellaTec.Swagger.Model {
         /// Gets or Sets Analytics
         /// </summary>
         [DataMember(Name="Analytics", EmitDefaultValue=false)]
-        public Analytics Analytics { get; set; }
+        public JournalAnalytic Analytics { get; set; }
 
         /// <summary>
         /// debit amount

@@ -117,11 +117,13 @@ namespace MellaTec.Swagger.Model
                 (
                     this.VAT == input.VAT ||
                     this.VAT != null &&
-                    this.VAT.Equals(input.VAT)
+                    input.VAT != null &&
+                    this.VAT.SequenceEqual(input.VAT)
                 ) && 
                 (
                     this.JournalEntries == input.JournalEntries ||
                     this.JournalEntries != null &&
+                    input.JournalEntries != null &&
                     this.JournalEntries.SequenceEqual(input.JournalEntries)
                 );
         }

@@ -93,12 +93,13 @@ namespace MellaTec.Swagger.Model
                 return false;
 
             // Lists are equal when they hold equal books in the same order, or when both
-            // references are the same. A null list never equals a non-null one; && binds tighter
-            // than ||, so the null check guards SequenceEqual.
+            // references are the same. A null list never equals a non-null one; the null checks on
+            // both sides guard SequenceEqual.
             return 
                 (
                     this.VATBooks == input.VATBooks ||
                     this.VATBooks != null &&
+                    input.VATBooks != null &&
                     this.VATBooks.SequenceEqual(input.VATBooks)
                 );
         }

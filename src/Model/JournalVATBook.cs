@@ -118,6 +118,7 @@ namespace MellaTec.Swagger.Model
                 (
                     this.VATEntryRows == input.VATEntryRows ||
                     this.VATEntryRows != null &&
+                    input.VATEntryRows != null &&
                     this.VATEntryRows.SequenceEqual(input.VATEntryRows)
                 );
         }

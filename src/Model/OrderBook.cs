@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = MellaTec.Swagger.Client.OpenAPIDateConverter;
+
+namespace MellaTec.Swagger.Model
+{
+    /// <summary>
+    /// OrderBook
+    /// </summary>
+    [DataContract(Namespace = "")]
+    public class OrderBook : IEquatable<OrderBook>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OrderBook" /> class.
+        /// </summary>
+        /// <param name="orderBookID">orderBookID.</param>
+        public OrderBook(string orderBookID = default(string))
+        {
+            this.OrderBookID = orderBookID;
+        }
+        
+        /// <summary>
+        /// Gets or Sets OrderBookID
+        /// </summary>
+        [DataMember(Name="OrderBookID", EmitDefaultValue=false)]
+        public string OrderBookID { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class OrderBook {\n");
+            sb.Append("  OrderBookID: ").Append(OrderBookID).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as OrderBook);
+        }
+
+        /// <summary>
+        /// Returns true if OrderBook instances are equal
+        /// </summary>
+        /// <param name="input">Instance of OrderBook to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(OrderBook input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.OrderBookID == input.OrderBookID ||
+                    (this.OrderBookID != null &&
+                    this.OrderBookID.Equals(input.OrderBookID))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.OrderBookID != null)
+                    hashCode = hashCode * 59 + this.OrderBookID.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

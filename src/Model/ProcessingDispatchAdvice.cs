@@ -1,0 +1,174 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = MellaTec.Swagger.Client.OpenAPIDateConverter;
+
+namespace MellaTec.Swagger.Model
+{
+    /// <summary>
+    /// ProcessingDispatchAdvice
+    /// </summary>
+    [DataContract(Namespace = "")]
+    public class ProcessingDispatchAdvice : IEquatable<ProcessingDispatchAdvice>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProcessingDispatchAdvice" /> class.
+        /// </summary>
+        /// <param name="dispatchAdviceYear">dispatchAdviceYear.</param>
+        /// <param name="dispatchAdviceBook">dispatchAdviceBook.</param>
+        /// <param name="dispatchAdviceNumber">dispatchAdviceNumber.</param>
+        /// <param name="action">action.</param>
+        /// <param name="processingWMS">processingWMS.</param>
+        public ProcessingDispatchAdvice(int? dispatchAdviceYear = default(int?), string dispatchAdviceBook = default(string), int? dispatchAdviceNumber = default(int?), string action = default(string), bool? processingWMS = default(bool?))
+        {
+            this.DispatchAdviceYear = dispatchAdviceYear;
+            this.DispatchAdviceBook = dispatchAdviceBook;
+            this.DispatchAdviceNumber = dispatchAdviceNumber;
+            this.Action = action;
+            this.ProcessingWMS = processingWMS;
+        }
+        
+        /// <summary>
+        /// Gets or Sets DispatchAdviceYear
+        /// </summary>
+        [DataMember(Name="DispatchAdviceYear", EmitDefaultValue=false)]
+        public int? DispatchAdviceYear { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DispatchAdviceBook
+        /// </summary>
+        [DataMember(Name="DispatchAdviceBook", EmitDefaultValue=false)]
+        public string DispatchAdviceBook { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DispatchAdviceNumber
+        /// </summary>
+        [DataMember(Name="DispatchAdviceNumber", EmitDefaultValue=false)]
+        public int? DispatchAdviceNumber { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Action
+        /// </summary>
+        [DataMember(Name="Action", EmitDefaultValue=false)]
+        public string Action { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ProcessingWMS
+        /// </summary>
+        [DataMember(Name="ProcessingWMS", EmitDefaultValue=false)]
+        public bool? ProcessingWMS { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class ProcessingDispatchAdvice {\n");
+            sb.Append("  DispatchAdviceYear: ").Append(DispatchAdviceYear).Append("\n");
+            sb.Append("  DispatchAdviceBook: ").Append(DispatchAdviceBook).Append("\n");
+            sb.Append("  DispatchAdviceNumber: ").Append(DispatchAdviceNumber).Append("\n");
+            sb.Append("  Action: ").Append(Action).Append("\n");
+            sb.Append("  ProcessingWMS: ").Append(ProcessingWMS).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ProcessingDispatchAdvice);
+        }
+
+        /// <summary>
+        /// Returns true if ProcessingDispatchAdvice instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ProcessingDispatchAdvice to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ProcessingDispatchAdvice input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.DispatchAdviceYear == input.DispatchAdviceYear ||
+                    (this.DispatchAdviceYear != null &&
+                    this.DispatchAdviceYear.Equals(input.DispatchAdviceYear))
+                ) && 
+                (
+                    this.DispatchAdviceBook == input.DispatchAdviceBook ||
+                    (this.DispatchAdviceBook != null &&
+                    this.DispatchAdviceBook.Equals(input.DispatchAdviceBook))
+                ) && 
+                (
+                    this.DispatchAdviceNumber == input.DispatchAdviceNumber ||
+                    (this.DispatchAdviceNumber != null &&
+                    this.DispatchAdviceNumber.Equals(input.DispatchAdviceNumber))
+                ) && 
+                (
+                    this.Action == input.Action ||
+                    (this.Action != null &&
+                    this.Action.Equals(input.Action))
+                ) && 
+                (
+                    this.ProcessingWMS == input.ProcessingWMS ||
+                    (this.ProcessingWMS != null &&
+                    this.ProcessingWMS.Equals(input.ProcessingWMS))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.DispatchAdviceYear != null)
+                    hashCode = hashCode * 59 + this.DispatchAdviceYear.GetHashCode();
+                if (this.DispatchAdviceBook != null)
+                    hashCode = hashCode * 59 + this.DispatchAdviceBook.GetHashCode();
+                if (this.DispatchAdviceNumber != null)
+                    hashCode = hashCode * 59 + this.DispatchAdviceNumber.GetHashCode();
+                if (this.Action != null)
+                    hashCode = hashCode * 59 + this.Action.GetHashCode();
+                if (this.ProcessingWMS != null)
+                    hashCode = hashCode * 59 + this.ProcessingWMS.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

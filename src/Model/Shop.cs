@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = MellaTec.Swagger.Client.OpenAPIDateConverter;
+
+namespace MellaTec.Swagger.Model
+{
+    /// <summary>
+    /// Shop
+    /// </summary>
+    [DataContract(Namespace = "")]
+    public class Shop : IEquatable<Shop>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Shop" /> class.
+        /// </summary>
+        /// <param name="shopId">shopId.</param>
+        public Shop(string shopId = default(string))
+        {
+            this.ShopId = shopId;
+        }
+        
+        /// <summary>
+        /// Gets or Sets ShopId
+        /// </summary>
+        [DataMember(Name="ShopId", EmitDefaultValue=false)]
+        public string ShopId { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class Shop {\n");
+            sb.Append("  ShopId: ").Append(ShopId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Shop);
+        }
+
+        /// <summary>
+        /// Returns true if Shop instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Shop to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Shop input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.ShopId == input.ShopId ||
+                    (this.ShopId != null &&
+                    this.ShopId.Equals(input.ShopId))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.ShopId != null)
+                    hashCode = hashCode * 59 + this.ShopId.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using OpenAPIDateConverter = MellaTec.Swagger.Client.OpenAPIDateConverter;
+
+namespace MellaTec.Swagger.Model
+{
+    /// <summary>
+    /// StockForecasting
+    /// </summary>
+    [DataContract(Namespace = "")]
+    public class StockForecasting : IEquatable<StockForecasting>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StockForecasting" /> class.
+        /// </summary>
+        /// <param name="itemId">itemId.</param>
+        public StockForecasting(string itemId = default(string))
+        {
+            this.ItemId = itemId;
+        }
+        
+        /// <summary>
+        /// Gets or Sets ItemId
+        /// </summary>
+        [DataMember(Name="ItemId", EmitDefaultValue=false)]
+        public string ItemId { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class StockForecasting {\n");
+            sb.Append("  ItemId: ").Append(ItemId).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as StockForecasting);
+        }
+
+        /// <summary>
+        /// Returns true if StockForecasting instances are equal
+        /// </summary>
+        /// <param name="input">Instance of StockForecasting to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(StockForecasting input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.ItemId == input.ItemId ||
+                    (this.ItemId != null &&
+                    this.ItemId.Equals(input.ItemId))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.ItemId != null)
+                    hashCode = hashCode * 59 + this.ItemId.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}
