@@ -92,7 +92,7 @@ namespace MellaTec.Backend
             "GET /api/IncomingInvoicePostingGroup IncomingInvoicePostingGroup list", // IncomingInvoicePostingGroupGetIncomingInvoicePostingGroups
             "POST /api/Inventory Inventory create", // InventoryAddInventory
             "POST /api/Inventory/List Inventory create", // InventoryAddInventoryList
-            "GET /api/Inventory/{InventoryYear}/{InventoryNumber} Inventory one", // InventoryGetInventory
+            "GET /api/Inventory/{InventoryYear}/{InventoryNumber} Inventory one as=InventoryStatus:Status", // InventoryGetInventory
             "GET /api/Inventory/Status Inventory list as=InventoryStatus:Status", // InventoryGetInventoryStatus
             "POST /api/Invoice Invoice create", // InvoiceAddInvoice
             "GET /api/Invoice/{InvoiceYear}/{InvoiceBook}/{InvoiceNumber} Invoice one lines", // InvoiceGetInvoice

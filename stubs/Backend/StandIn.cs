@@ -108,7 +108,14 @@ sealed class Engine
         string KeyText(JsonObject o) => string.Join("/", keys.Select(key => Text(Get(o, key))));
         bool SameKeys(JsonObject a, JsonObject b) => keys.Length > 0 && keys.All(key => Equal(Get(a, key), Text(Get(b, key))));
         object Id(string id) => r.Flags.Contains("text") ? id : new JsonObject { ["ID"] = id };
-        JsonObject Out(JsonObject o) => r.Flags.Contains("lines") ? Lines(o) : (JsonObject)o.DeepClone();
+        JsonObject Out(JsonObject o)
+        {
+            var copy = r.Flags.Contains("lines") ? Lines(o) : (JsonObject)o.DeepClone();
+            // the answer also carries each as= renamed property under the name the route's callers use
+            foreach (var (from, to) in r.As)
+                if (Get(copy, from) == null && Get(copy, to) is { } v) Set(copy, from, v.DeepClone());
+            return copy;
+        }
         JsonObject First(List<JsonObject> sel) => sel.FirstOrDefault() ?? throw new Fail(404, $"{r.Resource} {string.Join("/", holes.Select(h => h.Value))} not found");
 
         switch (r.Kind)
