@@ -163,13 +163,11 @@ sealed class Engine
                 else
                 {
                     var given = keys.Select(key => (key, value: Text(Get(body as JsonObject, key)
-                            ?? r.As.Where(a => a.Value.Equals(key, Ic)).Select(a => Get(body as JsonObject, a.Key)).FirstOrDefault(v => v != null))
-                            ?? (string)query[key]))
+                            ?? r.As.Where(a => a.Value.Equals(key, Ic)).Select(a => Get(body as JsonObject, a.Key)).FirstOrDefault(v => v != null))))
                         .Where(g => g.value != null).ToList();
                     named = given.Count == 0 ? new() : recs.Where(o => given.All(g => Equal(Get(o, g.key), g.value))).ToList();
                 }
-                var target = First(named);
-                return r.Flags.Contains("record") ? target.DeepClone() : Id(KeyText(target));
+                return Id(KeyText(First(named)));
             default:
                 throw new Fail(500, $"Unknown kind {r.Kind}");
         }
