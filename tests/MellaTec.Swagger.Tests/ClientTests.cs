@@ -16,16 +16,6 @@ namespace MellaTec.Swagger.Tests
     {
         private static readonly ApiClient Client = new ApiClient(new Configuration());
 
-        /// <summary>A loopback base path on a port where nothing listens.</summary>
-        private static string DeadBasePath()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return "http://127.0.0.1:" + port;
-        }
-
         [Theory]
         [InlineData(HttpStatusCode.NotFound, "{\"Message\":\"Cashier X not found\"}")]
         [InlineData(HttpStatusCode.InternalServerError, "server fault 42")]
@@ -44,7 +34,7 @@ namespace MellaTec.Swagger.Tests
         [Fact]
         public void ExceptionFactory_NothingListening_GivesApiExceptionWithTheErrorMessage()
         {
-            var api = new CashierApi(DeadBasePath());
+            var api = new CashierApi(StandInHost.NothingListening());
 
             var ex = Assert.Throws<ApiException>(() => api.CashierGetCashier("C1"));
 

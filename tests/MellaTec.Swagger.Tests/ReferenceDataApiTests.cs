@@ -14,15 +14,6 @@ namespace MellaTec.Swagger.Tests
         private static StandInHost Cashiers(params string[] ids) =>
             new StandInHost(new { Cashier = ids.Select(id => new Cashier(id)).ToArray() });
 
-        private static string DeadBasePath()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return "http://127.0.0.1:" + port;
-        }
-
         [Fact]
         public void ApiVersionGetApiVersion_ReturnsTheVersionText()
         {
@@ -242,7 +233,7 @@ namespace MellaTec.Swagger.Tests
         [Fact]
         public async Task RequiredArgumentLeftNull_ThrowsApiException400BeforeAnyRequest()
         {
-            var basePath = DeadBasePath();
+            var basePath = StandInHost.NothingListening();
 
             var get = Assert.Throws<ApiException>(() => new CountryApi(basePath).CountryGetCountry(null));
             var add = await Assert.ThrowsAsync<ApiException>(() => new CostUnitApi(basePath).CostUnitAddCostUnitAsync(null));

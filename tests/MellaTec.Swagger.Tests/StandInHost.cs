@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Microsoft.AspNetCore.Builder;
 using MellaTec.Backend;
 using Newtonsoft.Json;
@@ -21,6 +23,16 @@ namespace MellaTec.Swagger.Tests
         }
 
         public string BasePath { get; }
+
+        /// <summary>A loopback base path on a free port where nothing listens.</summary>
+        public static string NothingListening()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return "http://127.0.0.1:" + port;
+        }
 
         public void Dispose()
         {
