@@ -25,7 +25,7 @@ namespace MellaTec.Backend
             "GET /api/Clerk/{ClerkId} Clerk one", // ClerkGetClerk
             "GET /api/Clerk Clerk list", // ClerkGetClerks
             "GET /api/ComercialTerms/Customer CustomerComercialTerms list", // ComercialTermsGetCustomerComercialTerms
-            "GET /api/ComercialTerms/CustomerItemGroupDiscounts CustomerItemGroupDiscountsComercialTerms list", // ComercialTermsGetCustomerItemGroupDiscountsComercialTerms
+            "GET /api/ComercialTerms/CustomerItemGroupDiscounts CustomerItemGroupDiscountsComercialTerms list as=CustomerGroupID:DiscountCustomerGroupID as=DiscountGroupID:DiscountItemGroupID", // ComercialTermsGetCustomerItemGroupDiscountsComercialTerms
             "GET /api/ComercialTerms/CustomerItemGroupDiscountsException CustomerItemGroupDiscountsComercialTermsException list", // ComercialTermsGetCustomerItemGroupDiscountsComercialTermsException
             "GET /api/ComercialTerms/Item ItemComercialTerms list", // ComercialTermsGetItemComercialTerms
             "GET /api/ContactTypes ContactTypes first", // ContactTypesGetContactTypes
@@ -50,7 +50,7 @@ namespace MellaTec.Backend
             "GET /api/Customer Customer list", // CustomerGetCustomers
             "GET /api/Customer/FormTypeID DocumentForm first", // CustomerGetFormTypeID
             "GET /api/Customer/MailServiceProvider CustomerMailServiceProvider first", // CustomerGetMailServiceProvider
-            "GET /api/Customer/OpenAccounts OpenAccounts list", // CustomerGetOpenAccounts
+            "GET /api/Customer/OpenAccounts OpenAccounts list as=Analytic1Id:Analytic_1Id as=Analytic2Id:Analytic_2Id as=Analytic3Id:Analytic_3Id", // CustomerGetOpenAccounts
             "PUT /api/Customer/Contacts CustomerContacts update", // CustomerModifyCustomerContacts
             "PUT /api/Customer Customer update", // CustomerUpdateCustomer
             "GET /api/CustomerPrice CustomerPrices first", // CustomerPriceGetCustomerPrices

@@ -183,8 +183,13 @@ sealed class Engine
         {
             if (name.Equals("Page", Ic)) int.TryParse(value, out page);
             else if (name.Equals("PageSize", Ic)) int.TryParse(value, out size);
-            else filters.Add((r.Prop(name), "=", value));
+            else if (Has(r.Prop(name))) filters.Add((r.Prop(name), "=", value));
+            // a filter on no member of the records: XFrom / XTo bound member X, XOn lies within XFrom..XTo (an unset bound is open)
+            else if (name.EndsWith("From", Ic) && Has(name[..^4])) filters.Add((name[..^4], ">=", value));
+            else if (name.EndsWith("To", Ic) && Has(name[..^2])) filters.Add((name[..^2], "<=", value));
+            else if (name.EndsWith("On", Ic)) filters.AddRange(new[] { (name[..^2] + "From", "<=?", value), (name[..^2] + "To", ">=?", value) });
         }
+        bool Has(string prop) => recs.Any(o => Name(o, prop) != null);
         foreach (var (name, value) in query ?? QueryCollection.Empty)
             if (name.IndexOf('.') is var dot and > 0 && (name[..dot].Equals("searchQuery", Ic) || name[..dot].Equals("deleteQuery", Ic)))
                 Add(name[(dot + 1)..], value.ToString());
@@ -196,7 +201,7 @@ sealed class Engine
             else if (value is JsonValue) Add(name, Text(value));
 
         // filters with no value, or on a property that no record of the resource has, are ignored
-        filters.RemoveAll(f => string.IsNullOrEmpty(f.Value) || f.Prop == null || !recs.Any(o => Name(o, f.Prop) != null));
+        filters.RemoveAll(f => string.IsNullOrEmpty(f.Value) || f.Prop == null || !Has(f.Prop));
         IEnumerable<JsonObject> sel = recs.Where(o => holes.All(h => h.Props.Any(p => Equal(Get(o, p), h.Value)))
             && filters.All(f => Test(Get(o, f.Prop), f.Op, f.Value)));
         IOrderedEnumerable<JsonObject> sorted = null;
@@ -258,9 +263,11 @@ sealed class Engine
 
     static bool Test(JsonNode value, string op, string text)
     {
-        if (Text(value) is not { } v || text == null) return false;
+        if (Text(value) is not { } v || text == null) return op.EndsWith('?');
+        // true/false select members that hold 1/0
+        if (Number(v) != null && bool.TryParse(text, out var b)) text = b ? "1" : "0";
         var c = Compare(v, text);
-        return op.Trim() switch
+        return op.Trim().TrimEnd('?') switch
         {
             "<>" or "!=" => c != 0,
             "<" => c < 0,

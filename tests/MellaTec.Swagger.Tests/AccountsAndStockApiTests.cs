@@ -160,8 +160,8 @@ namespace MellaTec.Swagger.Tests
             {
                 CustomerItemGroupDiscountsComercialTerms = new object[]
                 {
-                    new { CustomerGroupID = "G1", DiscountItemGroupID = "IG1", DiscountPercent = 3.0 },
-                    new { CustomerGroupID = "G2", DiscountItemGroupID = "IG2", DiscountPercent = 4.0 },
+                    new { DiscountCustomerGroupID = "G1", DiscountItemGroupID = "IG1", DiscountPercent = 3.0 },
+                    new { DiscountCustomerGroupID = "G2", DiscountItemGroupID = "IG2", DiscountPercent = 4.0 },
                 },
             });
             var api = new ComercialTermsApi(host.BasePath);
@@ -169,7 +169,7 @@ namespace MellaTec.Swagger.Tests
             var discounts = api.ComercialTermsGetCustomerItemGroupDiscountsComercialTerms(searchQueryCustomerGroupID: "G2");
 
             var d = Assert.Single(discounts);
-            Assert.Equal(("IG2", 4.0), (d.DiscountItemGroupID, d.DiscountPercent));
+            Assert.Equal(("G2", "IG2", 4.0), (d.DiscountCustomerGroupID, d.DiscountItemGroupID, d.DiscountPercent));
         }
 
         [Fact]
