@@ -67,9 +67,9 @@ namespace MellaTec.Backend
             "POST /api/Document/Comment Document action", // DocumentAddDocumentComment
             "POST /api/Document/Folder Folder create", // DocumentAddFolder
             "POST /api/Document/Folder/Comment Folder action", // DocumentAddFolderComment
-            "POST /api/Document/Attach Document action", // DocumentAttachDocument
+            "POST /api/Document/Attach Document action set=FolderID", // DocumentAttachDocument
             "POST /api/Document/Folder/Close Folder action", // DocumentCloseFolder
-            "POST /api/Document/Detach Document action", // DocumentDetachDocument
+            "POST /api/Document/Detach Document action unset=FolderID", // DocumentDetachDocument
             "GET /api/Document/{ApiClientID}/{DocumentID} Document one", // DocumentGetDocument
             "GET /api/Document/{ApiClientID}/{DocumentID}/Properties Document one", // DocumentGetDocumentProperties
             "GET /api/Document/{ApiClientID}/{DocumentID}/PropertiesDetails Document one", // DocumentGetDocumentPropertiesDetails

@@ -167,7 +167,12 @@ sealed class Engine
                         .Where(g => g.value != null).ToList();
                     named = given.Count == 0 ? new() : recs.Where(o => given.All(g => Equal(Get(o, g.key), g.value))).ToList();
                 }
-                return Id(KeyText(First(named)));
+                // set=P copies the body's P onto the named record, unset=P removes it
+                var rec = First(named);
+                foreach (var o in r.Flags)
+                    if (o.StartsWith("set=", Ic)) Set(rec, o[4..], Get(body as JsonObject, o[4..])?.DeepClone());
+                    else if (o.StartsWith("unset=", Ic) && Name(rec, o[6..]) is { } n) rec.Remove(n);
+                return Id(KeyText(rec));
             default:
                 throw new Fail(500, $"Unknown kind {r.Kind}");
         }
