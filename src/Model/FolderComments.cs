@@ -101,7 +101,8 @@ namespace MellaTec.Swagger.Model {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Comment != null)
-                    hash = hash * 59 + this.Comment.GetHashCode();
+                    foreach (var item in this.Comment)
+                        hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
                 return hash;
             }
         }
