@@ -100,7 +100,8 @@ namespace MellaTec.Swagger.Model {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.FolderCredential != null)
-                    hash = hash * 59 + this.FolderCredential.GetHashCode();
+                    foreach (var item in this.FolderCredential)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
