@@ -1194,10 +1194,11 @@ namespace MellaTec.Swagger.Model {
                     hashCode = hashCode * 59 + this.PaymentReferenceExternal.GetHashCode();
                 if (this.ContactPerson != null)
                     hashCode = hashCode * 59 + this.ContactPerson.GetHashCode();
-                // The list adds its own GetHashCode, not one built from its elements, so two
-                // headers whose line lists are separate instances usually hash differently.
+                // The list folds in each element's hash code in order, so two headers whose line
+                // lists are separate instances with equal lines hash alike.
                 if (this.InvoiceLines != null)
-                    hashCode = hashCode * 59 + this.InvoiceLines.GetHashCode();
+                    foreach (var line in this.InvoiceLines)
+                        hashCode = hashCode * 59 + (line != null ? line.GetHashCode() : 0);
                 return hashCode;
             }
         }
