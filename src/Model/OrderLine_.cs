@@ -101,10 +101,11 @@ namespace MellaTec.Swagger.Model
             unchecked // Overflow is fine, just wrap
             {
                 // A null OrderLine leaves the seed untouched, so an empty instance hashes to 41.
-                // With a list whose hash is h, the result is 41 * 59 + h = 2419 + h.
+                // Each detail in the list is folded in, in order, as hashCode * 59 + its hash.
                 int hashCode = 41;
                 if (this.OrderLine != null)
-                    hashCode = hashCode * 59 + this.OrderLine.GetHashCode();
+                    foreach (var item in this.OrderLine)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
