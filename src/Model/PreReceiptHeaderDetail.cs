@@ -880,11 +880,11 @@ namespace MellaTec.Swagger.Model
                     hashCode = hashCode * 59 + this.ContractYear.GetHashCode();
                 if (this.ContractNumber != null)
                     hashCode = hashCode * 59 + this.ContractNumber.GetHashCode();
-                // The list hash comes from the List instance itself, not from its elements.
+                // The list hash comes from its elements in order, not from the List instance.
                 if (this.PreReceiptLines != null)
-                    hashCode = hashCode * 59 + this.PreReceiptLines.GetHashCode();
+                    hashCode = hashCode * 59 + this.PreReceiptLines.Aggregate(17, (h, l) => unchecked(h * 31 + (l != null ? l.GetHashCode() : 0)));
                 if (this.DependentCostsLines != null)
-                    hashCode = hashCode * 59 + this.DependentCostsLines.GetHashCode();
+                    hashCode = hashCode * 59 + this.DependentCostsLines.Aggregate(17, (h, l) => unchecked(h * 31 + (l != null ? l.GetHashCode() : 0)));
                 return hashCode;
             }
         }
