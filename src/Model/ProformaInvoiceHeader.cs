@@ -972,10 +972,11 @@ namespace MellaTec.Swagger.Model {
                     hash = hash * 59 + this.FolderID.GetHashCode();
                 if (this.PaymentReferenceExternal != null)
                     hash = hash * 59 + this.PaymentReferenceExternal.GetHashCode();
-                // The lines contribute the list object's own GetHashCode, not the hashes of the
-                // lines it contains.
+                // The lines contribute the hashes of the lines they contain, in list order, with
+                // a null line counted as zero.
                 if (this.ProformaInvoiceLines != null)
-                    hash = hash * 59 + this.ProformaInvoiceLines.GetHashCode();
+                    foreach (var line in this.ProformaInvoiceLines)
+                        hash = hash * 59 + (line != null ? line.GetHashCode() : 0);
                 return hash;
             }
         }
