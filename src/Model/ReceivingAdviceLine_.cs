@@ -96,7 +96,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hash = 41;
                     if (this.ReceivingAdviceLine != null)
-                    hash = hash * 59 + this.ReceivingAdviceLine.GetHashCode();
+                    foreach (var item in this.ReceivingAdviceLine)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }
