@@ -535,7 +535,8 @@ namespace MellaTec.Swagger.Model
                 if (this.TechPorocessOperationNotes != null)
                     hashCode = hashCode * 59 + this.TechPorocessOperationNotes.GetHashCode();
                 if (this.TechnologicalProcessLinesTools != null)
-                    hashCode = hashCode * 59 + this.TechnologicalProcessLinesTools.GetHashCode();
+                    foreach (var tool in this.TechnologicalProcessLinesTools)
+                        hashCode = hashCode * 59 + (tool != null ? tool.GetHashCode() : 0);
                 // The result depends on the current field values, so changing a field after the
                 // object has been put into a HashSet or used as a Dictionary key leaves it in the
                 // wrong bucket.
