@@ -86,11 +86,12 @@ namespace MellaTec.Swagger.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode()  {
-            // A null list leaves the hash at 41. Otherwise the list's own GetHashCode is used.
+            // A null list leaves the hash at 41. Otherwise each element's hash is combined in order.
             unchecked {
                 int hashCode = 41;
                 if (this.WorkOrderLine != null)
-                    hashCode = hashCode * 59 + this.WorkOrderLine.GetHashCode();
+                    foreach (var item in this.WorkOrderLine)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
