@@ -188,7 +188,7 @@ namespace MellaTec.Swagger.Model
                 if (this.InsUpdDate != null)
                     hashCode = hashCode * 59 + this.InsUpdDate.GetHashCode();
                 if (this.WorkOrderTechnologicalOperationsLines != null)
-                    hashCode = hashCode * 59 + this.WorkOrderTechnologicalOperationsLines.GetHashCode();
+                    hashCode = this.WorkOrderTechnologicalOperationsLines.Aggregate(hashCode, (h, line) => h * 59 + (line != null ? line.GetHashCode() : 0));
                 return hashCode;
             }
         }
