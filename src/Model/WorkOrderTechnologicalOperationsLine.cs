@@ -702,11 +702,11 @@ namespace MellaTec.Swagger.Model
                 hashCode = hashCode * 59 + this.WorkOrderOperationAttacmentER.GetHashCode();
             if (this.WorkOrderOperationNotes != null)
                 hashCode = hashCode * 59 + this.WorkOrderOperationNotes.GetHashCode();
-            // List.GetHashCode is the reference-based object hash, not a hash of the items. Two
-            // separate list instances with the same tools therefore contribute different values
-            // here.
+            // Each tool's hash is folded in, in list order, so two separate list instances with
+            // the same tools contribute the same value here.
             if (this.WorkOrderTechnologicalOperationsLinesTools != null)
-                hashCode = hashCode * 59 + this.WorkOrderTechnologicalOperationsLinesTools.GetHashCode();
+                foreach (var tool in this.WorkOrderTechnologicalOperationsLinesTools)
+                    hashCode = hashCode * 59 + (tool != null ? tool.GetHashCode() : 0);
             // Because properties are public and settable, the hash changes whenever any of them
             // changes. A record used as a dictionary key or set member must not be modified while
             // it is stored there.
