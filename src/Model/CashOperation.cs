@@ -172,9 +172,11 @@ namespace MellaTec.Swagger.Model
                 if (this.Items != null)
                     hashCode = hashCode * 59 + this.Items.GetHashCode();
                 if (this.FooterLines != null)
-                    hashCode = hashCode * 59 + this.FooterLines.GetHashCode();
+                    foreach (var item in this.FooterLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.Notes != null)
-                    hashCode = hashCode * 59 + this.Notes.GetHashCode();
+                    foreach (var item in this.Notes)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -111,9 +111,10 @@ namespace MellaTec.Swagger.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This uses the list object's own GetHashCode, not the hash of each line.
+                // Each line's hash is folded in, in order, as Equals compares the lines.
                 if (this.Line != null)
-                    hashCode = hashCode * 59 + this.Line.GetHashCode();
+                    foreach (var item in this.Line)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -1289,10 +1289,10 @@ namespace MellaTec.Swagger.Model
                 // The fields are hashed in the same order they are declared and compared.
                 if (this.IssueGoodsDate != null)
                     hashCode = hashCode * 59 + this.IssueGoodsDate.GetHashCode();
-                // The list adds List<T>'s own GetHashCode, which comes from object and is not
-                // built from its elements.
+                // The list adds the hash of each of its elements, in order.
                 if (this.DispatchAdviceLines != null)
-                    hashCode = hashCode * 59 + this.DispatchAdviceLines.GetHashCode();
+                    foreach (var item in this.DispatchAdviceLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 // An instance whose properties are all null returns the seed 41 unchanged.
                 return hashCode;
             }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.DispatchAdviceLine != null)
-                    hashCode = hashCode * 59 + this.DispatchAdviceLine.GetHashCode();
+                    foreach (var item in this.DispatchAdviceLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

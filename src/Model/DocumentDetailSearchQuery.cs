@@ -156,9 +156,11 @@ namespace MellaTec.Swagger.Model
                 if (this.ApiClientID != null)
                     hashCode = hashCode * 59 + this.ApiClientID.GetHashCode();
                 if (this.FilterParameters != null)
-                    hashCode = hashCode * 59 + this.FilterParameters.GetHashCode();
+                    foreach (var item in this.FilterParameters)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.OrderParameters != null)
-                    hashCode = hashCode * 59 + this.OrderParameters.GetHashCode();
+                    foreach (var item in this.OrderParameters)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.Employee != null)
-                    hashCode = hashCode * 59 + this.Employee.GetHashCode();
+                    foreach (var item in this.Employee)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.EmployeeV2 != null)
-                    hashCode = hashCode * 59 + this.EmployeeV2.GetHashCode();
+                    foreach (var item in this.EmployeeV2)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -202,12 +202,13 @@ namespace MellaTec.Swagger.Model
                     hashCode = hashCode * 59 + this.FolderStatus.GetHashCode();
                 if (this.FolderType != null)
                     hashCode = hashCode * 59 + this.FolderType.GetHashCode();
-                // The list is mixed in through List.GetHashCode, which is the reference-based hash
-                // from object, not one derived from the elements.
+                // Each list is mixed in element by element, in order, not by its reference.
                 if (this.FilterParameters != null)
-                    hashCode = hashCode * 59 + this.FilterParameters.GetHashCode();
+                    foreach (var item in this.FilterParameters)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.OrderParameters != null)
-                    hashCode = hashCode * 59 + this.OrderParameters.GetHashCode();
+                    foreach (var item in this.OrderParameters)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

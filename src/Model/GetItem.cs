@@ -746,19 +746,25 @@ namespace MellaTec.Swagger.Model {
                 // changes nothing in the multiplication chain.
                 int hashCode = 41;
                 if (this.ItemTitlesLanguage != null)
-                    hashCode = hashCode * 59 + this.ItemTitlesLanguage.GetHashCode();
+                    foreach (var item in this.ItemTitlesLanguage)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.ItemBookmarks != null)
-                    hashCode = hashCode * 59 + this.ItemBookmarks.GetHashCode();
+                    foreach (var item in this.ItemBookmarks)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.AdvancedProperties != null)
-                    hashCode = hashCode * 59 + this.AdvancedProperties.GetHashCode();
+                    foreach (var item in this.AdvancedProperties)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.ItemComponents != null)
-                    hashCode = hashCode * 59 + this.ItemComponents.GetHashCode();
+                    foreach (var item in this.ItemComponents)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.ItemDescriptions != null)
-                    hashCode = hashCode * 59 + this.ItemDescriptions.GetHashCode();
+                    foreach (var item in this.ItemDescriptions)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.ItemDimensions != null)
                     hashCode = hashCode * 59 + this.ItemDimensions.GetHashCode();
                 if (this.ItemConvertCodes != null)
-                    hashCode = hashCode * 59 + this.ItemConvertCodes.GetHashCode();
+                    foreach (var item in this.ItemConvertCodes)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.ItemID != null)
                     hashCode = hashCode * 59 + this.ItemID.GetHashCode();
                 if (this.ItemCreated != null)

@@ -97,11 +97,11 @@ namespace MellaTec.Swagger.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash comes from the list's reference hash, not its contents. Two lists equal
-                // under SequenceEqual can therefore give different hashes, which makes these
-                // objects unreliable as dictionary keys.
+                // The hash comes from the list's contents, not its reference, so two lists equal
+                // under SequenceEqual give the same hash.
                 if (this.InstalmentLine != null)
-                    hashCode = hashCode * 59 + this.InstalmentLine.GetHashCode();
+                    foreach (var item in this.InstalmentLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -96,11 +96,11 @@ namespace MellaTec.Swagger.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This uses the list's reference hash, so equal contents in different lists
-                // usually hash differently. That breaks the usual rule that equal objects hash the
-                // same.
+                // This uses the list's contents, so equal contents in different lists hash the
+                // same, as equal objects must.
                 if (this.JournalEntryLine != null)
-                    hashCode = hashCode * 59 + this.JournalEntryLine.GetHashCode();
+                    foreach (var item in this.JournalEntryLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.InvoiceLine != null)
-                    hashCode = hashCode * 59 + this.InvoiceLine.GetHashCode();
+                    foreach (var item in this.InvoiceLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

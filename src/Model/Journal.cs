@@ -139,9 +139,11 @@ namespace MellaTec.Swagger.Model
                 if (this.AccountingHeader != null)
                     hashCode = hashCode * 59 + this.AccountingHeader.GetHashCode();
                 if (this.VAT != null)
-                    hashCode = hashCode * 59 + this.VAT.GetHashCode();
+                    foreach (var item in this.VAT)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.JournalEntries != null)
-                    hashCode = hashCode * 59 + this.JournalEntries.GetHashCode();
+                    foreach (var item in this.JournalEntries)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
         }
 

@@ -114,10 +114,11 @@ namespace MellaTec.Swagger.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This uses the list's reference hash, so two lists that compare equal by their
-                // contents can give different hash codes.
+                // This uses the list's contents, so two lists that compare equal by their
+                // contents give the same hash code.
                 if (this.VATBooks != null)
-                    hashCode = hashCode * 59 + this.VATBooks.GetHashCode();
+                    foreach (var item in this.VATBooks)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

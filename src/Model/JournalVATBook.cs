@@ -137,10 +137,11 @@ namespace MellaTec.Swagger.Model
                     hashCode = hashCode * 59 + this.VATBookCode.GetHashCode();
                 if (this.VATDate != null)
                     hashCode = hashCode * 59 + this.VATDate.GetHashCode();
-                // The rows use the list's reference hash, so two books that compare equal by their
-                // rows can give different hash codes.
+                // The rows are hashed one by one, so two books that compare equal by their rows
+                // give the same hash code.
                 if (this.VATEntryRows != null)
-                    hashCode = hashCode * 59 + this.VATEntryRows.GetHashCode();
+                    foreach (var item in this.VATEntryRows)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

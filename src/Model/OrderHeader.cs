@@ -1054,7 +1054,8 @@ namespace MellaTec.Swagger.Model
                 if (this.CustomerClerkSEQ != null)
                     hashCode = hashCode * 59 + this.CustomerClerkSEQ.GetHashCode();
                 if (this.OrderLines != null)
-                    hashCode = hashCode * 59 + this.OrderLines.GetHashCode();
+                    foreach (var item in this.OrderLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

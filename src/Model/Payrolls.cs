@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.Payroll != null)
-                    hashCode = hashCode * 59 + this.Payroll.GetHashCode();
+                    foreach (var item in this.Payroll)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -726,9 +726,11 @@ namespace MellaTec.Swagger.Model
                 if (this.ContractNumber != null)
                     hashCode = hashCode * 59 + this.ContractNumber.GetHashCode();
                 if (this.PreReceiptLines != null)
-                    hashCode = hashCode * 59 + this.PreReceiptLines.GetHashCode();
+                    foreach (var item in this.PreReceiptLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.DependentCostsLines != null)
-                    hashCode = hashCode * 59 + this.DependentCostsLines.GetHashCode();
+                    foreach (var item in this.DependentCostsLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.ProformaInvoiceLine != null)
-                    hashCode = hashCode * 59 + this.ProformaInvoiceLine.GetHashCode();
+                    foreach (var item in this.ProformaInvoiceLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -96,13 +96,14 @@ namespace MellaTec.Swagger.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list's own GetHashCode is by reference, so two wrappers holding equal lines in
-            // different list instances are equal yet usually hash differently.
+            // Each line is hashed in order, so two wrappers holding equal lines in different list
+            // instances hash alike.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.ProjectWorkOrderMachineWorkLine != null)
-                    hashCode = hashCode * 59 + this.ProjectWorkOrderMachineWorkLine.GetHashCode();
+                    foreach (var item in this.ProjectWorkOrderMachineWorkLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

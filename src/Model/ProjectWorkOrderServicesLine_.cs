@@ -98,13 +98,13 @@ namespace MellaTec.Swagger.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses the list's reference hash, not its contents. So two instances that
-                // Equals reports as equal but that hold different list objects will usually hash
-                // differently. Keep that in mind before using these as dictionary or set keys.
+                // The hash uses the list's contents, not its reference, so two instances that
+                // Equals reports as equal hash alike even when they hold different list objects.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.ProjectWorkOrderServicesLine != null)
-                    hashCode = hashCode * 59 + this.ProjectWorkOrderServicesLine.GetHashCode();
+                    foreach (var item in this.ProjectWorkOrderServicesLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -747,7 +747,8 @@ namespace MellaTec.Swagger.Model
                 if (this.ApprovedDeliveryDate != null)
                     hashCode = hashCode * 59 + this.ApprovedDeliveryDate.GetHashCode();
                 if (this.PurchaseOrderLines != null)
-                    hashCode = hashCode * 59 + this.PurchaseOrderLines.GetHashCode();
+                    foreach (var item in this.PurchaseOrderLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 // When every property is null, the result is the seed 41.
                 return hashCode;
             }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.PurchaseOrderLine != null)
-                    hashCode = hashCode * 59 + this.PurchaseOrderLine.GetHashCode();
+                    foreach (var item in this.PurchaseOrderLine)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -939,10 +939,10 @@ namespace MellaTec.Swagger.Model
                     hashCode = hashCode * 59 + this.AnalyticAN3ID.GetHashCode();
                 if (this.BinderID != null)
                     hashCode = hashCode * 59 + this.BinderID.GetHashCode();
-                // The line list adds its own List<T>.GetHashCode result here, not a hash built
-                // from its element values.
+                // The line list adds the hash of each of its element values here, in order.
                 if (this.ReceivingAdviceLines != null)
-                    hashCode = hashCode * 59 + this.ReceivingAdviceLines.GetHashCode();
+                    foreach (var item in this.ReceivingAdviceLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 // Reordering the property checks above changes every hash value produced. Any
                 // hashes that were stored earlier stop matching after such a change.
                 return hashCode;

@@ -96,12 +96,13 @@ namespace MellaTec.Swagger.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses only the list reference, not its items.
+            // The hash uses the list's items, not its reference.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.TravelOrderAdvance != null)
-                    hashCode = hashCode * 59 + this.TravelOrderAdvance.GetHashCode();
+                    foreach (var item in this.TravelOrderAdvance)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.TravelOrder != null)
-                    hashCode = hashCode * 59 + this.TravelOrder.GetHashCode();
+                    foreach (var item in this.TravelOrder)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

@@ -93,7 +93,8 @@ namespace MellaTec.Swagger.Model
             {
                 int hashCode = 41;
                 if (this.TravelOrderBilling != null)
-                    hashCode = hashCode * 59 + this.TravelOrderBilling.GetHashCode();
+                    foreach (var item in this.TravelOrderBilling)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }

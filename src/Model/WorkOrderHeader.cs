@@ -1189,7 +1189,8 @@ namespace MellaTec.Swagger.Model
                 if (this.InsUpdDate != null)
                     hashCode = hashCode * 59 + this.InsUpdDate.GetHashCode();
                 if (this.WorkOrderLines != null)
-                    hashCode = hashCode * 59 + this.WorkOrderLines.GetHashCode();
+                    foreach (var item in this.WorkOrderLines)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
