@@ -101,11 +101,13 @@ namespace MellaTec.Swagger.Tests
         {
             using var host = new StandInHost(new { Invoice = new[] { Invoice("A", 1, "C1", "I1"), Invoice("B", 1, "C2", "I2") } });
 
-            var got = new InvoiceApi(host.BasePath).InvoiceGetInvoice(Year, "B", 1);
+            var api = new InvoiceApi(host.BasePath);
+            var got = api.InvoiceGetInvoice(Year, "B", 1);
 
             Assert.Equal("B", got.InvoiceBook);
             Assert.Equal("C2", got.CustomerID);
             Assert.Equal("I2", Assert.Single(got.InvoiceLines.InvoiceLine).ItemID);
+            Assert.Single(new HashSet<InvoiceHeaderDetail> { got, api.InvoiceGetInvoice(Year, "B", 1) });
         }
 
         [Fact]
