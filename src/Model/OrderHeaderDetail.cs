@@ -1552,7 +1552,7 @@ namespace MellaTec.Swagger.Model
                     this.ModifiedTime.Equals(input.ModifiedTime)
                 ) && 
                 (
-                    (object)this.OrderLines == (object)input.OrderLines ||
+                    this.OrderLines == input.OrderLines ||
                     this.OrderLines != null &&
                     this.OrderLines.Equals(input.OrderLines)
                 );
