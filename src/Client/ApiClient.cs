@@ -71,7 +71,7 @@ namespace MellaTec.Swagger.Client
         {
             var request = PrepareRequest(path, method, queryParams, postBody, headerParams, pathParams, contentType);
             RestClient.Timeout = Configuration.Timeout;
-            return (object)RestClient.Execute(request);
+            return RestClient.Execute(request);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace MellaTec.Swagger.Client
         {
             var request = PrepareRequest(path, method, queryParams, postBody, headerParams, pathParams, contentType);
             RestClient.Timeout = Configuration.Timeout;
-            return (object)await RestClient.ExecuteAsync(request);
+            return await RestClient.ExecuteAsync(request);
         }
 
         /// <summary>
