@@ -57,7 +57,7 @@ sealed class Fail(int status, string message) : Exception(message) { public int 
 
 sealed class Engine
 {
-    const StringComparison Ic = StringComparison.OrdinalIgnoreCase;
+    const StringComparison IgnoreCase = StringComparison.OrdinalIgnoreCase;
     static readonly Route[] Table = Routes.Table.Where(l => !string.IsNullOrWhiteSpace(l)).Select(l => new Route(l)).ToArray();
     static readonly Dictionary<string, string[]> KeyTable = new(Routes.Keys, StringComparer.OrdinalIgnoreCase);
 
@@ -163,15 +163,15 @@ sealed class Engine
                 else
                 {
                     var given = keys.Select(key => (key, value: Text(Get(body as JsonObject, key)
-                            ?? r.As.Where(a => a.Value.Equals(key, Ic)).Select(a => Get(body as JsonObject, a.Key)).FirstOrDefault(v => v != null))))
+                            ?? r.As.Where(a => a.Value.Equals(key, IgnoreCase)).Select(a => Get(body as JsonObject, a.Key)).FirstOrDefault(v => v != null))))
                         .Where(g => g.value != null).ToList();
                     named = given.Count == 0 ? new() : recs.Where(o => given.All(g => Equal(Get(o, g.key), g.value))).ToList();
                 }
                 // set=P copies the body's P onto the named record, unset=P removes it
                 var rec = First(named);
                 foreach (var o in r.Flags)
-                    if (o.StartsWith("set=", Ic)) Set(rec, o[4..], Get(body as JsonObject, o[4..])?.DeepClone());
-                    else if (o.StartsWith("unset=", Ic) && Name(rec, o[6..]) is { } n) rec.Remove(n);
+                    if (o.StartsWith("set=", IgnoreCase)) Set(rec, o[4..], Get(body as JsonObject, o[4..])?.DeepClone());
+                    else if (o.StartsWith("unset=", IgnoreCase) && Name(rec, o[6..]) is { } n) rec.Remove(n);
                 return Id(KeyText(rec));
             default:
                 throw new Fail(500, $"Unknown kind {r.Kind}");
@@ -186,23 +186,23 @@ sealed class Engine
         int page = 1, size = 0;
         void Add(string name, string value)
         {
-            if (name.Equals("Page", Ic)) int.TryParse(value, out page);
-            else if (name.Equals("PageSize", Ic)) int.TryParse(value, out size);
+            if (name.Equals("Page", IgnoreCase)) int.TryParse(value, out page);
+            else if (name.Equals("PageSize", IgnoreCase)) int.TryParse(value, out size);
             else if (Has(r.Prop(name))) filters.Add((r.Prop(name), "=", value));
             // a filter on no member of the records: XFrom / XTo bound member X, XOn lies within XFrom..XTo (an unset bound is open)
-            else if (name.EndsWith("From", Ic) && Has(name[..^4])) filters.Add((name[..^4], ">=", value));
-            else if (name.EndsWith("To", Ic) && Has(name[..^2])) filters.Add((name[..^2], "<=", value));
-            else if (name.EndsWith("On", Ic)) filters.AddRange(new[] { (name[..^2] + "From", "<=?", value), (name[..^2] + "To", ">=?", value) });
+            else if (name.EndsWith("From", IgnoreCase) && Has(name[..^4])) filters.Add((name[..^4], ">=", value));
+            else if (name.EndsWith("To", IgnoreCase) && Has(name[..^2])) filters.Add((name[..^2], "<=", value));
+            else if (name.EndsWith("On", IgnoreCase)) filters.AddRange(new[] { (name[..^2] + "From", "<=?", value), (name[..^2] + "To", ">=?", value) });
         }
         bool Has(string prop) => recs.Any(o => Name(o, prop) != null);
         foreach (var (name, value) in query ?? QueryCollection.Empty)
-            if (name.IndexOf('.') is var dot and > 0 && (name[..dot].Equals("searchQuery", Ic) || name[..dot].Equals("deleteQuery", Ic)))
+            if (name.IndexOf('.') is var dot and > 0 && (name[..dot].Equals("searchQuery", IgnoreCase) || name[..dot].Equals("deleteQuery", IgnoreCase)))
                 Add(name[(dot + 1)..], value.ToString());
         foreach (var (name, value) in body ?? new JsonObject())
-            if (name.Equals("FilterParameters", Ic) && value is JsonArray fs)
+            if (name.Equals("FilterParameters", IgnoreCase) && value is JsonArray fs)
                 filters.AddRange(fs.OfType<JsonObject>().Select(f => (r.Prop(Text(Get(f, "ColumnName"))), Text(Get(f, "Operand")) ?? "=", Text(Get(f, "Value")))));
-            else if (name.Equals("OrderParameters", Ic) && value is JsonArray os)
-                order.AddRange(os.OfType<JsonObject>().Select(o => (r.Prop(Text(Get(o, "ColumnName"))), "desc".Equals(Text(Get(o, "Operand")), Ic))));
+            else if (name.Equals("OrderParameters", IgnoreCase) && value is JsonArray os)
+                order.AddRange(os.OfType<JsonObject>().Select(o => (r.Prop(Text(Get(o, "ColumnName"))), "desc".Equals(Text(Get(o, "Operand")), IgnoreCase))));
             else if (value is JsonValue) Add(name, Text(value));
 
         // filters with no value, or on a property that no record of the resource has, are ignored
@@ -242,12 +242,12 @@ sealed class Engine
     static JsonObject Lines(JsonObject o)
     {
         var copy = (JsonObject)o.DeepClone();
-        foreach (var name in copy.Where(p => p.Key.EndsWith("Lines", Ic) && p.Value is JsonArray).Select(p => p.Key).ToList())
+        foreach (var name in copy.Where(p => p.Key.EndsWith("Lines", IgnoreCase) && p.Value is JsonArray).Select(p => p.Key).ToList())
             copy[name] = new JsonObject { [name[..^1]] = copy[name].DeepClone() };
         return copy;
     }
 
-    static string Name(JsonObject o, string name) => o?.Select(p => p.Key).FirstOrDefault(k => k.Equals(name, Ic));
+    static string Name(JsonObject o, string name) => o?.Select(p => p.Key).FirstOrDefault(k => k.Equals(name, IgnoreCase));
     static JsonNode Get(JsonObject o, string name) => Name(o, name) is { } n ? o[n] : null;
     static void Set(JsonObject o, string name, JsonNode value) => o[Name(o, name) ?? name] = value;
 
@@ -262,7 +262,7 @@ sealed class Engine
     static int Compare(string a, string b) =>
         Number(a) is { } x && Number(b) is { } y ? x.CompareTo(y)
         : Date(a) is { } d && Date(b) is { } e ? d.CompareTo(e)
-        : string.Compare(a, b, Ic);
+        : string.Compare(a, b, IgnoreCase);
 
     static bool Equal(JsonNode value, string text) => Test(value, "=", text);
 
