@@ -23,8 +23,11 @@ namespace MellaTec.Swagger.Tests
 
         private static object CashOperations() => new
         {
-            CashOperation = new[] { new CashOperation("R1", 1), new CashOperation("R1", 2), new CashOperation("R2", 7) },
+            CashOperation = new[] { new CashOperation("R1", 1), new CashOperation("R1", 2, items: Items("2400")), new CashOperation("R2", 7) },
         };
+
+        private static CashOperationItemsList Items(string accountID) =>
+            new CashOperationItemsList(new System.Collections.Generic.List<CashOperationLine> { new CashOperationLine(accountID: accountID) });
 
         // BankAccount
 
@@ -110,6 +113,8 @@ namespace MellaTec.Swagger.Tests
             var got = api.CashOperationGetCashOperation("R1", 2);
 
             Assert.Equal(("R1", 2), (got.CashRegisterID, got.CashOperationID));
+            Assert.Equal(Items("2400"), got.Items);
+            Assert.False(got.Items.Equals(new CashOperationItemsList()));
         }
 
         [Fact]
